@@ -19,6 +19,19 @@ namespace SerialHelper
         public SerialHelper()
         {
             InitializeComponent();
+            if (Type.GetType("Mono.Runtime") != null)   //Mono的SerialPort不触发DataReceived，改用定时器查询
+            {
+                var poll = new Timer(components);
+                poll.Interval = 20;
+                poll.Tick += (s, e) =>
+                {
+                    if (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+                    {
+                        SerialPortDataReceive(s, null);
+                    }
+                };
+                poll.Start();
+            }
         }
 
         private void DataSend_Click(object sender, EventArgs e)
