@@ -4,6 +4,7 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Text;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 
 namespace SerialHelper
@@ -466,7 +467,33 @@ namespace SerialHelper
 
         private void Download_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("ToDO");
+            if (remoteFileList.Items.Count == 0 || remoteFileList.SelectedIndex < 0)
+            {
+                MessageBox.Show("选择一个文件！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (!serialPort1.IsOpen)
+            {
+                MessageBox.Show("串口未打开！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            try
+            {
+                ReceiveBox.Clear();
+                string fileRead = string.Format("file.open(\"{0}\", \"r\") l = file.readline() while l do print((l:gsub(\"\\n\", \"\"))) l = file.readline() end file.close()", remoteFileList.SelectedItem.ToString());
+                serialPort1.WriteLine(fileRead);
+                Delay(Int32.Parse(SendDelay.Text));
+                Delay(1000);
+
+                //回显之后、提示符之前的各行就是文件内容
+                var lines = ReceiveBox.Text.Substring(ReceiveBox.Text.IndexOf(fileRead) + fileRead.Length).Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                File.WriteAllLines(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + remoteFileList.SelectedItem.ToString(), lines.Skip(1).Take(lines.Length - 2));
+                Refreash_Click(sender, e);
+            }
+            catch (Exception er) //异常处理  
+            {
+                MessageBox.Show("错误：" + er.Message);
+            }
         }
 
         private void noderesetToolStripMenuItem_Click(object sender, EventArgs e)

@@ -12,7 +12,7 @@ namespace SerialHelper.Tests
     //驱动程序自己建的串口助手窗体，串口对面是 stubs/nodemcu 里的板子替身（由 start 脚本启动）
     public sealed class FormDriver : IDisposable
     {
-        public static readonly string Port = Environment.GetEnvironmentVariable("NODEMCU_PORT") ?? "/dev/ttyUSB0";
+        public static readonly string Port = Environment.GetEnvironmentVariable("NODEMCU_PORT");
         public static readonly string Flash = Environment.GetEnvironmentVariable("NODEMCU_FLASH");
         public static readonly string ProgramFolder = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
         public readonly Form Form = new global::SerialHelper.SerialHelper();
