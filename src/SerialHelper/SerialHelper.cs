@@ -43,7 +43,7 @@ namespace SerialHelper
             {
                 try
                 {
-                    for (int i = 0; i < SendBox.Lines.Length && Sending; i++) {
+                    for (int i = 0; i < SendBox.Lines.Length && Sending && (i == 0 || checkBoxNewlineSend.Checked); i++) {
                         if (checkBoxNewlineSend.Checked)
                         {
                             sendStr = SendBox.Lines[i] + "\r\n";

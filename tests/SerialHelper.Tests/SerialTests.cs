@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -112,6 +114,93 @@ namespace SerialHelper.Tests
                 app.Open();
                 app.Click("ClearReceive");
                 Assert.Equal("", app.Received);
+            }
+        }
+
+        [Fact]
+        public void UntickedNewlineSendsTheTextOnce()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Open();
+                app.Get<CheckBox>("checkBoxNewlineSend").Checked = false;
+                app.Send("n = 0\r\nn = n + 1\r\nprint('n=' .. n)\r\n");
+                FormDriver.WaitFor(() => false, 1000);
+                Assert.Single(app.Received.Split(new[] { "n=1" }, 0).Skip(1));
+            }
+        }
+
+        [Fact]
+        public void HexModeShowsBytesOfTheNumberSent()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Open();
+                app.Get<RadioButton>("HEXDisp").Checked = true;
+                app.Click("ClearReceive");
+                app.Send("171");
+                Assert.True(FormDriver.WaitFor(() => app.Received == "41 42 "), app.Received);
+                app.Get<RadioButton>("CharDisp").Checked = true;
+                app.Send("=0");     //补完板子上的 "AB"，免得留给下一个测试
+            }
+        }
+
+        [Fact]
+        public void HexModeRejectsNumbersOutside0To255()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Open();
+                var shown = app.Answer(DialogResult.OK);
+                app.Get<RadioButton>("HEXDisp").Checked = true;
+                app.Send("256");
+                Assert.Equal("请输入0~255，即0x00~0xFF！", Assert.Single(shown));
+            }
+        }
+
+        [Fact]
+        public void BoardErrorStopsSendingAndFlashesTheBox()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Open();
+                var box = app.Get<TextBox>("ReceiveBox");
+                var colors = new List<Color>();
+                box.BackColorChanged += (s, e) => colors.Add(box.BackColor);
+                app.Send("print(1+)\r\nprint('after')");
+                FormDriver.WaitFor(() => false, 500);
+                Assert.Contains("std in:1:", app.Received);
+                Assert.DoesNotContain("after", app.Received);
+                Assert.Equal(new[] { Color.Red, Color.FromKnownColor(KnownColor.Control), Color.Red, Color.FromKnownColor(KnownColor.Control) }, colors);
+            }
+        }
+
+        [Fact]
+        public void QuickCommandsRunOnTheBoard()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Open();
+                var menu = app.Get<Button>("DataSend").ContextMenuStrip.Items;
+                var system = ((ToolStripMenuItem)menu["Command1"]).DropDownItems;
+                var data = ((ToolStripMenuItem)menu["Command2"]).DropDownItems;
+                system["连接到bingyuIOTToolStripMenuItem"].PerformClick();
+                system["读取sta配置信息ToolStripMenuItem"].PerformClick();
+                Assert.True(FormDriver.WaitFor(() => app.Received.Contains("SSID:belvelin-IOT")), app.Received);
+
+                data["目标PIN号"].Text = "4";
+                data["setHigh"].PerformClick();
+                app.Send("print('pin4=' .. gpio.read(4))");
+                data["setLow"].PerformClick();
+                app.Send("print('pin4=' .. gpio.read(4))");
+                Assert.True(FormDriver.WaitFor(() => app.Received.Contains("pin4=1\r\n") && app.Received.Contains("pin4=0\r\n")), app.Received);
+
+                foreach (var item in system.Cast<ToolStripItem>().Concat(data.OfType<ToolStripMenuItem>()))
+                {
+                    item.PerformClick();
+                }
+                FormDriver.WaitFor(() => false, 500);
+                Assert.DoesNotContain("std in", app.Received);
             }
         }
     }
