@@ -486,7 +486,7 @@ namespace SerialHelper
                 Delay(1000);
 
                 //回显之后、提示符之前的各行就是文件内容
-                var lines = ReceiveBox.Text.Substring(ReceiveBox.Text.IndexOf(fileRead) + fileRead.Length).Split(new string[] { "\r\n" }, StringSplitOptions.None);
+                var lines = ReceiveBox.Text.Substring(ReceiveBox.Text.IndexOf(fileRead) + fileRead.Length).Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
                 File.WriteAllLines(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + remoteFileList.SelectedItem.ToString(), lines.Skip(1).Take(lines.Length - 2));
                 Refreash_Click(sender, e);
             }
