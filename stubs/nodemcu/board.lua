@@ -22,8 +22,7 @@ function file.writeline(s)
 end
 
 function file.readline()
-    local line = opened:read("L")
-    return line
+    return opened:read("L")
 end
 
 function file.close()
@@ -80,9 +79,9 @@ function node.compile(name)
 end
 
 -- 替身附近没有 wifi 网络，所以连不上，也取不到 IP
-wifi = { STATION = 1, sta = {}, ap = {}, mode = 1 }
+wifi = { STATION = 1, sta = {}, ap = {} }
 
-function wifi.setmode(mode) wifi.mode = mode return mode end
+function wifi.setmode(mode) return mode end
 
 function wifi.sta.config(t)
     config = { ssid = t.ssid, pwd = t.pwd }
