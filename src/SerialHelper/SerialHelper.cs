@@ -71,7 +71,7 @@ namespace SerialHelper
 
                     try
                     {
-                        serialPort1.Write(string.Format("{0:X}", i));
+                        serialPort1.Write(new byte[] { i }, 0, 1);
                     }
                     catch (Exception ex)  //异常处理  
                     {
@@ -163,42 +163,43 @@ namespace SerialHelper
             }
             else
             {
-                serialPort1.Close();
-                serialPort1.Encoding = Encoding.GetEncoding("utf-8");
-                serialPort1.PortName = COMNUM.Text; //COM名  
-                serialPort1.BaudRate = Convert.ToInt32(BaudRate.Text); //波特率 
-                serialPort1.DataBits = Convert.ToInt32(DataBit.Text); //数据位  
-                int sb = 4;
-                sb = StopBit.SelectedIndex;
-                switch (sb)		//开关停止位
+                try
                 {
-                    case 0:
-                        serialPort1.StopBits = System.IO.Ports.StopBits.None;
-                        break;
-                    case 1:
-                        serialPort1.StopBits = System.IO.Ports.StopBits.One;
-                        break;
-                    case 2:
-                        serialPort1.StopBits = System.IO.Ports.StopBits.OnePointFive;
-                        break;
-                    case 3:
-                        serialPort1.StopBits = System.IO.Ports.StopBits.Two;
-                        break;
-                }
-                sb = CheckBit.SelectedIndex;	//开关检验位
-                switch (sb)
-                {
-                    case 0:
-                        serialPort1.Parity = System.IO.Ports.Parity.None;
-                        break;
-                    case 1:
-                        serialPort1.Parity = System.IO.Ports.Parity.Odd;
-                        break;
-                    case 2:
-                        serialPort1.Parity = System.IO.Ports.Parity.Even;
-                        break;
-                }
-                try {
+                    serialPort1.Close();
+                    serialPort1.Encoding = Encoding.GetEncoding("utf-8");
+                    serialPort1.PortName = COMNUM.Text; //COM名  
+                    serialPort1.BaudRate = Convert.ToInt32(BaudRate.Text); //波特率 
+                    serialPort1.DataBits = Convert.ToInt32(DataBit.Text); //数据位  
+                    int sb = 4;
+                    sb = StopBit.SelectedIndex;
+                    switch (sb)		//开关停止位
+                    {
+                        case 0:
+                            serialPort1.StopBits = System.IO.Ports.StopBits.None;
+                            break;
+                        case 1:
+                            serialPort1.StopBits = System.IO.Ports.StopBits.One;
+                            break;
+                        case 2:
+                            serialPort1.StopBits = System.IO.Ports.StopBits.OnePointFive;
+                            break;
+                        case 3:
+                            serialPort1.StopBits = System.IO.Ports.StopBits.Two;
+                            break;
+                    }
+                    sb = CheckBit.SelectedIndex;	//开关检验位
+                    switch (sb)
+                    {
+                        case 0:
+                            serialPort1.Parity = System.IO.Ports.Parity.None;
+                            break;
+                        case 1:
+                            serialPort1.Parity = System.IO.Ports.Parity.Odd;
+                            break;
+                        case 2:
+                            serialPort1.Parity = System.IO.Ports.Parity.Even;
+                            break;
+                    }
                     serialPort1.Open();
                 }
                 catch (Exception er) //异常处理  

@@ -35,6 +35,13 @@ namespace SerialHelper.Tests
                 Assert.StartsWith("错误：", Assert.Single(shown));
                 Assert.True(app.Get<ComboBox>("COMNUM").Enabled);
                 Assert.Equal("打开串口", app.Get<Button>("OpenClose").Text);
+
+                app.Get<ComboBox>("COMNUM").Text = FormDriver.Port;
+                app.Get<ComboBox>("StopBit").SelectedIndex = 0;     //串口不接受 0 个停止位
+                app.Click("OpenClose");
+                Assert.True(FormDriver.WaitFor(() => shown.Count == 2));
+                Assert.StartsWith("错误：", shown[1]);
+                Assert.Equal("打开串口", app.Get<Button>("OpenClose").Text);
             }
         }
 
@@ -138,10 +145,10 @@ namespace SerialHelper.Tests
                 app.Open();
                 app.Get<RadioButton>("HEXDisp").Checked = true;
                 app.Click("ClearReceive");
-                app.Send("171");
-                Assert.True(FormDriver.WaitFor(() => app.Received == "41 42 "), app.Received);
+                app.Send("65");
+                Assert.True(FormDriver.WaitFor(() => app.Received == "41 "), app.Received);
                 app.Get<RadioButton>("CharDisp").Checked = true;
-                app.Send("=0");     //补完板子上的 "AB"，免得留给下一个测试
+                app.Send("=0");     //补完板子上的 "A"，免得留给下一个测试
             }
         }
 
