@@ -170,9 +170,7 @@ namespace SerialHelper
                     serialPort1.PortName = COMNUM.Text; //COM名  
                     serialPort1.BaudRate = Convert.ToInt32(BaudRate.Text); //波特率 
                     serialPort1.DataBits = Convert.ToInt32(DataBit.Text); //数据位  
-                    int sb = 4;
-                    sb = StopBit.SelectedIndex;
-                    switch (sb)		//开关停止位
+                    switch (StopBit.SelectedIndex)		//开关停止位
                     {
                         case 0:
                             serialPort1.StopBits = System.IO.Ports.StopBits.None;
@@ -187,8 +185,7 @@ namespace SerialHelper
                             serialPort1.StopBits = System.IO.Ports.StopBits.Two;
                             break;
                     }
-                    sb = CheckBit.SelectedIndex;	//开关检验位
-                    switch (sb)
+                    switch (CheckBit.SelectedIndex)	//开关检验位
                     {
                         case 0:
                             serialPort1.Parity = System.IO.Ports.Parity.None;
