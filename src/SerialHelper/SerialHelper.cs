@@ -49,8 +49,7 @@ namespace SerialHelper
                             sendStr = SendBox.Lines[i] + "\r\n";
                         }
                         char[] sendData = sendStr.ToCharArray(); //将数每一个字符放入数组,发送完后，不加回车  
-                        int len = sendData.Length;
-                        serialPort1.Write(sendData, 0, len);
+                        serialPort1.Write(sendData, 0, sendData.Length);
 
                         Delay(Int32.Parse(SendDelay.Text));
                         
